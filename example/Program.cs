@@ -1,5 +1,5 @@
 #:project ../src/Assembly-CSharp.csproj
-// Plays the engine: builds the scene, calls OnValidate, Awake and Start, clicks each LANGUAGE, prints the label.
+// Plays the engine: builds the scene, starts it, clicks each LANGUAGE.
 using UnityEngine;
 using UnityEngine.UI;
 

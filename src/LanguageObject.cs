@@ -22,4 +22,9 @@ public class LanguageObject : MonoBehaviour
         GetComponent<Text>().text = LanguageManager.Instance[Text];
         GetComponent<Text>().font = LanguageManager.Instance.CurrentFont;
     }
+
+    private void OnDestroy()
+    {
+        LanguageManager.Instance.OnLanguageChanged -= Instance_OnLanguageChanged;
+    }
 }

@@ -21,7 +21,7 @@ public class LanguagePack : ScriptableObject
 
     public Language GetCurrentLanguage()
     {
-        return Languages.FirstOrDefault((Language t) => t.Name == CurrentLanguage);
+        return Languages.FirstOrDefault((Language t) => t.Name == CurrentLanguage) ?? Languages[0];
     }
 
     public string CurrentLanguage

@@ -1,4 +1,4 @@
-// A plain stand-in for Unity's UI: the members these scripts call; nothing is drawn.
+// A plain stand-in for Unity's UI; nothing is drawn.
 namespace UnityEngine.UI;
 
 public class Text : Component { public string text; public Font font; }

@@ -1,4 +1,4 @@
-// A plain stand-in for the Unity engine: the members these scripts call; nothing is drawn.
+// A plain stand-in for Unity; nothing is drawn.
 namespace UnityEngine;
 
 using System.Reflection;
@@ -45,7 +45,7 @@ public class Transform { public void SetParent(Transform Parent, bool WorldPosit
 
 public class GameObject : Object
 {
-    static List<GameObject> All = new List<GameObject>();
+    static List<GameObject> All = [];
 
     public List<Component> Components;
     public Transform transform = new Transform();

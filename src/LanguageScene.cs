@@ -22,7 +22,7 @@ public class LanguageScene : MonoBehaviour
 
         for (int i = 0; i < tPack.Languages.Count; i++)
         {
-            var Object = Instantiate(ButtonObject, Vector3.zero, Quaternion.identity) as GameObject;
+            var Object = Instantiate(ButtonObject, Vector3.zero, Quaternion.identity);
             var BObject = Object.GetComponent<Image>();
             Object.gameObject.name = tPack.Languages[i].Name;
             Object.transform.SetParent(_panelObject.transform, false);
